@@ -1,0 +1,54 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Advertisements;
+
+/// <summary>
+/// Texture must hold ten materials; key 5Cn selects Texture[n-1].
+/// </summary>
+public class Car5Material : MonoBehaviour {
+
+	public Material[] Texture;
+	Renderer rend;
+	void Start () {
+		rend = GetComponent<Renderer>();
+		rend.enabled = true;
+		rend.sharedMaterial = Texture[0];
+	}
+	
+	/// <summary>
+	/// Polled every frame. The first key equal to 1 wins; missing keys read 0, and if none match,
+	/// the material set in Start stays.
+	/// </summary>
+	void Update () {
+		if(PlayerPrefs.GetInt("5C1") == 1){
+			rend.sharedMaterial = Texture[0];
+		}
+		else if(PlayerPrefs.GetInt("5C2") == 1){
+			rend.sharedMaterial = Texture[1];
+		}
+		else if(PlayerPrefs.GetInt("5C3") == 1){
+			rend.sharedMaterial = Texture[2];
+		}
+		else if(PlayerPrefs.GetInt("5C4") == 1){
+			rend.sharedMaterial = Texture[3];
+		}
+		else if(PlayerPrefs.GetInt("5C5") == 1){
+			rend.sharedMaterial = Texture[4];
+		}
+		else if(PlayerPrefs.GetInt("5C6") == 1){
+			rend.sharedMaterial = Texture[5];
+		}
+		else if(PlayerPrefs.GetInt("5C7") == 1){
+			rend.sharedMaterial = Texture[6];
+		}
+		else if(PlayerPrefs.GetInt("5C8") == 1){
+			rend.sharedMaterial = Texture[7];
+		}
+		else if(PlayerPrefs.GetInt("5C9") == 1){
+			rend.sharedMaterial = Texture[8];
+		}
+		else if(PlayerPrefs.GetInt("5C10") == 1){
+			rend.sharedMaterial = Texture[9];
+		}
+	}
+}

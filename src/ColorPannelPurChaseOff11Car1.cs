@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class ColorPannelPurChaseOff11Car1 : MonoBehaviour
+{
+    public GameObject purchase;
+    public GameObject ChangeColorButton;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        // Checked every frame; "P11CAR1" reads 0 until set, and nothing here reshows the panel.
+        if (PlayerPrefs.GetInt("P11CAR1") == 1)
+        {
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class ColorPannelPurChaseOff11Car3 : MonoBehaviour
+{
+    public GameObject purchase;
+    public GameObject ChangeColorButton;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        // Checked every frame; "P11CAR3" reads 0 until set, and nothing here reshows the panel.
+        if (PlayerPrefs.GetInt("P11CAR3") == 1)
+        {
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using GooglePlayGames.BasicApi;
+using GooglePlayGames.Native.PInvoke;
+
+namespace GooglePlayGames
+{
+    internal interface IClientImpl
+    {
+        PlatformConfiguration CreatePlatformConfiguration(PlayGamesClientConfiguration clientConfig);
+
+        TokenClient CreateTokenClient(bool reset);
+
+        /// <summary>
+        /// Returns void; the status code and stats arrive together through the callback.
+        /// </summary>
+        void GetPlayerStats(IntPtr apiClientPtr, Action<CommonStatusCodes, PlayerStats> callback);
+
+        void SetGravityForPopups(IntPtr apiClient, Gravity gravity);
+    }
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class WheelPannelPurchase10Off5 : MonoBehaviour {
+
+	public GameObject purchase;
+	public GameObject ChangeColorButton;
+
+    void Start () {
+		
+	}
+	
+	void Update () {
+
+        // Checked every frame; once it is 1, this never swaps back.
+        if (PlayerPrefs.GetInt("100WC5") == 1){
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+
+    }
+}

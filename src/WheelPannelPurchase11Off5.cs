@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class WheelPannelPurchase11Off5 : MonoBehaviour {
+
+	public GameObject purchase;
+	public GameObject ChangeColorButton;
+
+    void Start () {
+		
+	}
+	
+	void Update () {
+
+        // Checked every frame; once it is 1, this never swaps back.
+        if (PlayerPrefs.GetInt("111WC5") == 1){
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+
+    }
+}

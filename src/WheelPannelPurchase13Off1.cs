@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class WheelPannelPurchase13Off1 : MonoBehaviour {
+
+	public GameObject purchase;
+	public GameObject ChangeColorButton;
+
+    void Start () {
+		
+	}
+	
+	void Update () {
+
+        // An absent key reads as 0, so the buy button stays shown.
+        if (PlayerPrefs.GetInt("133WC1") == 1){
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+
+    }
+}

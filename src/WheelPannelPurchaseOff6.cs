@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class WheelPannelPurchaseOff6 : MonoBehaviour
+{
+    public GameObject purchase;
+    public GameObject ChangeColorButton;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+       
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Any value other than 1 for "11WC6", including a missing key, keeps the offer.
+        if (PlayerPrefs.GetInt("11WC6") == 1)
+        {
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class WheelPannelPurchaseOff8 : MonoBehaviour
+{
+    public GameObject purchase;
+    public GameObject ChangeColorButton;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+       
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // A missing "11WC8" key reads as 0, so the purchase panel stays until bought.
+        if (PlayerPrefs.GetInt("11WC8") == 1)
+        {
+            purchase.SetActive(false);
+            ChangeColorButton.SetActive(true);
+        }
+    }
+}
