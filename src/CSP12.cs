@@ -43,7 +43,7 @@ public class CSP12 : MonoBehaviour {
 
 	public void Purchase1()
 	{
-		if (PlayerPrefs.GetInt("Stars") >= 0) {
+		if (PlayerPrefs.GetInt("Stars") >= 5) {
 		if (OnlyOnce1 == true)
 		{
 				Sp.SetActive (true);

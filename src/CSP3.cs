@@ -45,11 +45,10 @@ public class CSP3 : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Purchase1 is gated on a zero floor, while Purchase2 to Purchase10 need at least 5 stars
-	/// before paying.
+	/// Purchase1, like Purchase2 to Purchase10, needs at least 5 stars before paying.
 	/// </summary>
 	public void Purchase1(){
-		if (PlayerPrefs.GetInt ("Stars") >= 0) {
+		if (PlayerPrefs.GetInt ("Stars") >= 5) {
 			if(OnlyOnce1){
 				Sp.SetActive (true);
 				temp = PlayerPrefs.GetInt("Stars");

@@ -45,10 +45,10 @@ public class CSP4 : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Purchase1 is gated on a zero floor, while the other nine require 5 stars.
+	/// Purchase1, like the other nine, requires 5 stars.
 	/// </summary>
 	public void Purchase1(){
-		if (PlayerPrefs.GetInt ("Stars") >= 0) {
+		if (PlayerPrefs.GetInt ("Stars") >= 5) {
 			if(OnlyOnce1){
 				Sp.SetActive (true);
 				temp = PlayerPrefs.GetInt("Stars");

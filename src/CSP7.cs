@@ -50,7 +50,7 @@ public class CSP7 : MonoBehaviour
     /// </summary>
     public void Purchase1()
     {
-        if (PlayerPrefs.GetInt("Stars") >= 0)
+        if (PlayerPrefs.GetInt("Stars") >= 5)
         {
             // If the flag is already false, a repeat tap does nothing at all. It neither charges
             // nor shows the notice.
@@ -58,8 +58,6 @@ public class CSP7 : MonoBehaviour
             {
                 Sp.SetActive(true);
 
-                // GetInt returns 0 when "Stars" was never stored, so a fresh install is charged
-                // from zero.
                 temp = PlayerPrefs.GetInt("Stars");
                 // For example, 12 stars becomes 7.
                 temp = temp - 5;

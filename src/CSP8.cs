@@ -43,7 +43,7 @@ public class CSP8 : MonoBehaviour
     /// </summary>
     public void Purchase1()
     {
-        if (PlayerPrefs.GetInt("Stars") >= 0)
+        if (PlayerPrefs.GetInt("Stars") >= 5)
         {
             // Once the flag is false, further taps do nothing and show no notice.
             if (OnlyOnce1)

@@ -26,7 +26,7 @@ else if(PlayerPrefs.GetInt("9WC8") == 1){Wheel1.SetActive(false);Wheel2.SetActiv
 // Every wheel field must be assigned in the inspector. A branch that touches an empty field
 // throws, and the wheels that come after it in that branch are never set.
 Wheel6.SetActive(false);Wheel7.SetActive(false);Wheel8.SetActive(true);Wheel9.SetActive(false);Wheel10.SetActive(false);}
-else if(PlayerPrefs.GetInt("1WC9") == 1){Wheel1.SetActive(false);Wheel2.SetActive(false);Wheel3.SetActive(false);Wheel4.SetActive(false);Wheel5.SetActive(false);
+else if(PlayerPrefs.GetInt("9WC9") == 1){Wheel1.SetActive(false);Wheel2.SetActive(false);Wheel3.SetActive(false);Wheel4.SetActive(false);Wheel5.SetActive(false);
 Wheel6.SetActive(false);Wheel7.SetActive(false);Wheel8.SetActive(false);Wheel9.SetActive(true);Wheel10.SetActive(false);}
 else if(PlayerPrefs.GetInt("9WC10") == 1){Wheel1.SetActive(false);Wheel2.SetActive(false);Wheel3.SetActive(false);Wheel4.SetActive(false);Wheel5.SetActive(false);
 Wheel6.SetActive(false);Wheel7.SetActive(false);Wheel8.SetActive(false);Wheel9.SetActive(false);Wheel10.SetActive(true);}

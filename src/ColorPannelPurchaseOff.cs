@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Polls ten saved "PCAR" keys every frame. When any of them is 1, it hides purchase1 and shows
-/// ChangeColorButton1.
+/// Polls ten saved "PCAR" keys every frame. When key k is 1, it hides purchase k and shows
+/// ChangeColorButton k.
 /// </summary>
 public class ColorPannelPurchaseOff : MonoBehaviour
 {
@@ -46,48 +46,48 @@ public class ColorPannelPurchaseOff : MonoBehaviour
         {
             // This log line runs on every frame while "PCAR2" is 1.
             print("WORK2");
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase2.SetActive(false);
+            ChangeColorButton2.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR3") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase3.SetActive(false);
+            ChangeColorButton3.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR4") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase4.SetActive(false);
+            ChangeColorButton4.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR5") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase5.SetActive(false);
+            ChangeColorButton5.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR6") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase6.SetActive(false);
+            ChangeColorButton6.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR7") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase7.SetActive(false);
+            ChangeColorButton7.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR8") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase8.SetActive(false);
+            ChangeColorButton8.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR9") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase9.SetActive(false);
+            ChangeColorButton9.SetActive(true);
         }
         if (PlayerPrefs.GetInt("PCAR10") == 1)
         {
-            purchase1.SetActive(false);
-            ChangeColorButton1.SetActive(true);
+            purchase10.SetActive(false);
+            ChangeColorButton10.SetActive(true);
         }
     }
 }

@@ -90,51 +90,51 @@ public class SpinWheel : MonoBehaviour {
         // reward and a cash object.
         if (itemNumber == 0) {
             cash1.SetActive(true);
-            PlayerPrefs.SetInt("TotalScore", PlayerPrefs.GetInt("TotalScore")+50);
+            PlayerPrefs.SetInt("Score", PlayerPrefs.GetInt("Score")+50);
         }
         else if(itemNumber == 1){
             cash2.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+3);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+3);
         }
         else if(itemNumber == 2){
             cash3.SetActive(true);
-            PlayerPrefs.SetInt("TotalScore", PlayerPrefs.GetInt("TotalScore")+10000);
+            PlayerPrefs.SetInt("Score", PlayerPrefs.GetInt("Score")+10000);
         }
         else if(itemNumber == 3){
             cash4.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+5);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+5);
         }
         else if(itemNumber == 4){
             cash5.SetActive(true);
-            PlayerPrefs.SetInt("TotalScore", PlayerPrefs.GetInt("TotalScore")+50);
+            PlayerPrefs.SetInt("Score", PlayerPrefs.GetInt("Score")+50);
         }
         else if(itemNumber == 5){
             cash6.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+1);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+1);
         }
         else if(itemNumber == 6){
             cash7.SetActive(true);
-            PlayerPrefs.SetInt("TotalScore", PlayerPrefs.GetInt("TotalScore")+100);
+            PlayerPrefs.SetInt("Score", PlayerPrefs.GetInt("Score")+100);
         }
         else if(itemNumber == 7){
             cash8.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+2);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+2);
         }
         else if(itemNumber == 8){
             cash9.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars"));
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars"));
         }
         else if(itemNumber == 9){
             cash10.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+5);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+5);
         }
         else if(itemNumber == 10){
             cash11.SetActive(true);
-            PlayerPrefs.SetInt("TotalScore", PlayerPrefs.GetInt("TotalScore")+500);
+            PlayerPrefs.SetInt("Score", PlayerPrefs.GetInt("Score")+500);
         }
         else if(itemNumber == 11){
             cash12.SetActive(true);
-            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("TStars")+1);
+            PlayerPrefs.SetInt("Stars", PlayerPrefs.GetInt("Stars")+1);
         } 
                
     }
