@@ -42,9 +42,8 @@ public static class Program
 			{
 				problem = "bad value: " + (e.InnerException ?? e).Message;
 			}
-			foreach (var shown in Player.Lines)
+			foreach (var shown in Player.Flush())
 				output.WriteLine("  " + shown);
-			Player.Lines.Clear();
 			if (problem != null)
 				output.WriteLine("  ? " + problem);
 		}
@@ -103,7 +102,7 @@ public static class Program
 		return null;
 	}
 
-	/// <summary>Object.field = value: a field or property of one of its components, or its tag or active state.</summary>
+	/// <summary>Object.field = value: a field or property of its components, or its tag or active state.</summary>
 	static string Set(string target, string[] value)
 	{
 		int dot = target.IndexOf('.');
@@ -117,7 +116,12 @@ public static class Program
 			o.SetActive(bool.Parse(string.Join(" ", value)));
 		else
 		{
-			foreach (var c in Parts(o))
+			// Object.Component.field names one component; Object.field sets it on every component that has it.
+			int part = name.LastIndexOf('.');
+			string only = part < 0 ? null : name.Substring(0, part);
+			name = name.Substring(part + 1);
+			bool found = false;
+			foreach (var c in Parts(o).Where(c => only == null || c.GetType().Name == only))
 			{
 				var field = c.GetType().GetField(name);
 				var property = c.GetType().GetProperty(name);
@@ -127,9 +131,10 @@ public static class Program
 					property.SetValue(c, Value(property.PropertyType, value));
 				else
 					continue;
-				return null;
+				found = true;
 			}
-			return o.name + " has no field " + name;
+			if (!found)
+				return o.name + " has no field " + name;
 		}
 		return null;
 	}

@@ -24,6 +24,7 @@ namespace UnityEngine
 		static readonly List<Invocation> invokes = new List<Invocation>();
 		static readonly List<Routine> routines = new List<Routine>();
 		static readonly Dictionary<string, string> shown = new Dictionary<string, string>();
+		static readonly Dictionary<string, int> pending = new Dictionary<string, int>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 		static string dataPath;
 
@@ -41,7 +42,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			ClearScene();
-			Lines.Clear();
+			Flush();
 			shown.Clear();
 			Axes.Clear();
 			Scene = "";
@@ -56,14 +57,33 @@ namespace UnityEngine
 			routines.Clear();
 		}
 
-		/// <summary>A state that a player sees: written as "key: value" when it differs from what was last shown.</summary>
+		/// <summary>
+		/// A state that a player sees: written as "key: value" when it differs from what was last shown.
+		/// A state that changes again before the lines are taken keeps one line, with its latest value.
+		/// </summary>
 		internal static void State(string key, string value)
 		{
 			string old;
+			int line;
 			if (shown.TryGetValue(key, out old) && old == value)
 				return;
 			shown[key] = value;
-			Lines.Add(key + ": " + value);
+			if (pending.TryGetValue(key, out line) && line < Lines.Count && Lines[line].StartsWith(key + ": "))
+				Lines[line] = key + ": " + value;
+			else
+			{
+				pending[key] = Lines.Count;
+				Lines.Add(key + ": " + value);
+			}
+		}
+
+		/// <summary>The lines written since the last call, taken off the screen.</summary>
+		public static List<string> Flush()
+		{
+			var taken = new List<string>(Lines);
+			Lines.Clear();
+			pending.Clear();
+			return taken;
 		}
 
 		/// <summary>Records a state as already on screen, without a line (an object's first state).</summary>
