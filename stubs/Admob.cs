@@ -50,6 +50,12 @@ namespace admob
 			return instance;
 		}
 
+		internal static void Reset()
+		{
+			Ready = false;
+			instance.rewardedVideoEventHandler = null;
+		}
+
 		public bool isInterstitialReady()
 		{
 			return Ready;

@@ -9,6 +9,12 @@ namespace Heyzap
 	{
 		/// <summary>Set by the host: the network has ads to show.</summary>
 		public static bool Ready;
+
+		internal static void Reset()
+		{
+			Ready = false;
+			HZIncentivizedAd.setDisplayListener(null);
+		}
 	}
 
 	public static class HZInterstitialAd

@@ -9,6 +9,11 @@ namespace StartApp
 		/// <summary>Set by the host: the network has ads to show.</summary>
 		public static bool Ready;
 
+		internal static void Reset()
+		{
+			Ready = false;
+		}
+
 		public static void showAd()
 		{
 			if (Ready)

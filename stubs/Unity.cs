@@ -38,9 +38,14 @@ namespace UnityEngine
 			set { dataPath = value; PlayerPrefs.Forget(); }
 		}
 
-		/// <summary>Empties the scene, the clock, the screen and the saved values held in memory.</summary>
+		/// <summary>Empties the scene, the clock, the screen and the saved values held in memory; no ad network is ready.</summary>
 		public static void Reset()
 		{
+			admob.Admob.Reset();
+			Heyzap.HeyzapAds.Reset();
+			global::Vungle.Reset();
+			StartApp.StartAppWrapper.Reset();
+			Advertisements.Advertisement.Reset();
 			ClearScene();
 			Flush();
 			shown.Clear();
@@ -697,7 +702,8 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static bool isEditor { get { return false; } }
-		public static string persistentDataPath { get { return Player.DataPath; } }
+		/// <summary>The folder exists on a device, so it is made here when first asked for.</summary>
+		public static string persistentDataPath { get { return Directory.CreateDirectory(Player.DataPath).FullName; } }
 
 		[Obsolete("Use SceneManager.LoadScene")]
 		public static void LoadLevel(string name)

@@ -22,6 +22,11 @@ namespace UnityEngine.Advertisements
 		/// <summary>Set by the host: the network has ads to show.</summary>
 		public static bool Ready;
 
+		internal static void Reset()
+		{
+			Ready = false;
+		}
+
 		public static bool IsReady()
 		{
 			return Ready;

@@ -16,6 +16,12 @@ public static class Vungle
 
 	public static event Action<string, AdFinishedEventArgs> onAdFinishedEvent;
 
+	internal static void Reset()
+	{
+		Ready = false;
+		onAdFinishedEvent = null;
+	}
+
 	public static bool isAdvertAvailable(string placementID)
 	{
 		return Ready;

@@ -15,11 +15,6 @@ public abstract class Scene
 	{
 		Player.Reset();
 		Player.DataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
-		admob.Admob.Ready = false;
-		Heyzap.HeyzapAds.Ready = false;
-		Vungle.Ready = false;
-		StartApp.StartAppWrapper.Ready = false;
-		UnityEngine.Advertisements.Advertisement.Ready = false;
 	}
 
 	/// <summary>An object carrying a component, as a scene holds it.</summary>
