@@ -306,7 +306,7 @@ public class LCNextLevels : MonoBehaviour {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 260;
+		TimeScript.Seconds = 240;
 
 		PlayerPrefs.SetInt("Level2", 20);
         Level20.GetComponent<NextToContinue>().enabled = true;
@@ -337,7 +337,7 @@ public class LCNextLevels : MonoBehaviour {
 
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 280;
+		TimeScript.Seconds = 260;
 
 		PlayerPrefs.SetInt("Level2", 22);
         Level22.GetComponent<NextToContinue>().enabled = true;
@@ -367,7 +367,7 @@ public class LCNextLevels : MonoBehaviour {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 300;
+		TimeScript.Seconds = 280;
 
 		PlayerPrefs.SetInt("Level2", 24);
         Level24.GetComponent<NextToContinue>().enabled = true;
@@ -397,7 +397,7 @@ public class LCNextLevels : MonoBehaviour {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 320;
+		TimeScript.Seconds = 300;
 
 		PlayerPrefs.SetInt("Level2", 26);
         Level26.GetComponent<NextToContinue>().enabled = true;
@@ -427,7 +427,7 @@ public class LCNextLevels : MonoBehaviour {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		// Levels 26 through 29 all get 320 seconds.
+		// Levels 27 and 28 get 320 seconds.
 		TimeScript.Seconds = 320;
 
 		PlayerPrefs.SetInt("Level2", 28);
@@ -443,7 +443,7 @@ public class LCNextLevels : MonoBehaviour {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 320;
+		TimeScript.Seconds = 340;
 
 		PlayerPrefs.SetInt("Level2", 29);
         Level29.GetComponent<NextToContinue>().enabled = true;
@@ -470,15 +470,15 @@ public class LCNextLevels : MonoBehaviour {
     }
 
     /// <summary>
-    /// After level 30 play wraps back to level 1, which gets 100 seconds rather than the level 2
-    /// value of 60.
+    /// After level 30 play wraps back to level 1, which gets its own limit of 60 seconds, as from the
+    /// level menu.
     /// </summary>
     public void Next30()
     {
 		
 		admob.Admob.Instance ().showBannerRelative(admob.AdSize.IABBanner, admob.AdPosition.TOP_RIGHT, 0);
 
-		TimeScript.Seconds = 100;
+		TimeScript.Seconds = 60;
 
 		// Stores 1, so the cycle starts over at level 1.
 		PlayerPrefs.SetInt("Level2", 1);

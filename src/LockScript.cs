@@ -85,105 +85,103 @@ public class LockScript : MonoBehaviour {
 		}
 		
 		
-		// From Lock11 onward the keys map onto the fields Lock2 to Lock10 instead of the field
-		// with the same number, and fields Lock11 to Lock30 are never used in this method.
 		if (PlayerPrefs.GetInt ("Lock11") == 1) {
-			Lock2.SetActive(false);
+			Lock11.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock12") == 1) {
-			Lock2.SetActive(false);
+			Lock12.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock13") == 1) {
-			Lock3.SetActive(false);
+			Lock13.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock14") == 1) {
-			Lock4.SetActive(false);
+			Lock14.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock15") == 1) {
-			Lock5.SetActive(false);
+			Lock15.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock16") == 1) {
-			Lock6.SetActive(false);
+			Lock16.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock17") == 1) {
-			Lock7.SetActive(false);
+			Lock17.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock18") == 1) {
-			Lock8.SetActive(false);
+			Lock18.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock19") == 1) {
-			Lock9.SetActive(false);
+			Lock19.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock20") == 1) {
-			Lock10.SetActive(false);
+			Lock20.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock21") == 1) {
-			Lock2.SetActive(false);
+			Lock21.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock22") == 1) {
-			Lock3.SetActive(false);
+			Lock22.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock23") == 1) {
-			Lock4.SetActive(false);
+			Lock23.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock24") == 1) {
-			Lock5.SetActive(false);
+			Lock24.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock25") == 1) {
-			Lock6.SetActive(false);
+			Lock25.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock26") == 1) {
-			Lock7.SetActive(false);
+			Lock26.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock27") == 1) {
-			Lock8.SetActive(false);
+			Lock27.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock28") == 1) {
-			Lock9.SetActive(false);
+			Lock28.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock29") == 1) {
-			Lock10.SetActive(false);
+			Lock29.SetActive(false);
 		}
 		
 		
 		if (PlayerPrefs.GetInt ("Lock30") == 1) {
-			Lock10.SetActive(false);
+			Lock30.SetActive(false);
 		}
 	}
 }
