@@ -25,31 +25,6 @@ public class AdTests : Scene
 		return Player.Lines.Where(l => l.StartsWith("ad shown: ")).ToList();
 	}
 
-	static GameObject Car(int n)
-	{
-		var car = Player.Find("Car" + n);
-		if (car == null)
-		{
-			car = new GameObject("Car" + n);
-			car.AddComponent<RCCCarControllerV2>();
-			car.AddComponent<Rigidbody>();
-		}
-		return car;
-	}
-
-	/// <summary>Wires every unset object field to the scene object of the field's name (made if missing).</summary>
-	static T Wire<T>(T c) where T : Component
-	{
-		foreach (var f in c.GetType().GetFields().Where(f => f.GetValue(c) == null))
-		{
-			if (f.FieldType != typeof(GameObject) && !typeof(Component).IsAssignableFrom(f.FieldType))
-				continue;
-			var o = Regex.IsMatch(f.Name, @"^Car\d+$") ? Car(int.Parse(f.Name.Substring(3))) : Player.Find(f.Name) ?? new GameObject(f.Name);
-			f.SetValue(c, f.FieldType == typeof(GameObject) ? o : (object)(o.GetComponent(f.FieldType) ?? o.AddComponent(f.FieldType)));
-		}
-		return c;
-	}
-
 	static CreditVideoAdd VideoButton()
 	{
 		var video = Add<CreditVideoAdd>("VideoButton");
@@ -71,7 +46,7 @@ public class AdTests : Scene
 		Assert.Equal(10, PlayerPrefs.GetInt("Stars"));
 		// Left out, game fault: the 4-minute countdown does not start ("HE" is written only on the
 		// Heyzap path, CreditVideoAdd.cs:70).
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -91,7 +66,7 @@ public class AdTests : Scene
 				Assert.Empty(Ads());
 			Assert.Equal(k == order.Length, video.AdNotAvaliable.activeSelf);
 		}
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -109,7 +84,7 @@ public class AdTests : Scene
 		Assert.Equal("Free", video.RTime.text);
 		Assert.True(video.spin.activeSelf);
 		Assert.Equal(1, PlayerPrefs.GetInt("CLICKABLE5"));
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -129,7 +104,7 @@ public class AdTests : Scene
 		Click(menu, "MainButton");
 		Assert.Equal(new[] { "AdMob banner: IABBanner at TOP_RIGHT", "ad shown: AdMob interstitial" },
 			Player.Lines.Where(l => l.StartsWith("AdMob banner") || l.StartsWith("ad shown")));
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Theory]
@@ -174,7 +149,7 @@ public class AdTests : Scene
 				Player.Wait(6);
 			}
 			Assert.StartsWith("ad shown: " + networks[k], Assert.Single(Ads()));
-			Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+			AssertClean();
 		}
 	}
 }

@@ -54,7 +54,7 @@ public class CrashTests : Scene
 		}
 		Assert.Equal(new[] { "ad shown: Heyzap interstitial" }, Player.Lines.FindAll(l => l.StartsWith("ad shown:")));
 		Assert.True(meter.GameOver.activeSelf);
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -81,6 +81,6 @@ public class CrashTests : Scene
 		Click(meter, "OnTriggerEnter", other);
 		Assert.False(meter.OOpsPannel.activeSelf);
 		Assert.False(meter.GameOver.activeSelf);
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 }

@@ -6,31 +6,6 @@ using Xunit;
 
 public class LevelEndTests : Scene
 {
-	static GameObject Car(int n)
-	{
-		var car = Player.Find("Car" + n);
-		if (car == null)
-		{
-			car = new GameObject("Car" + n);
-			car.AddComponent<RCCCarControllerV2>();
-			car.AddComponent<Rigidbody>();
-		}
-		return car;
-	}
-
-	/// <summary>Wires every unset object field to the scene object of the field's name (made if missing).</summary>
-	static T Wire<T>(T c) where T : Component
-	{
-		foreach (var f in c.GetType().GetFields().Where(f => f.GetValue(c) == null))
-		{
-			if (f.FieldType != typeof(GameObject) && !typeof(Component).IsAssignableFrom(f.FieldType))
-				continue;
-			var o = Regex.IsMatch(f.Name, @"^Car\d+$") ? Car(int.Parse(f.Name.Substring(3))) : Player.Find(f.Name) ?? new GameObject(f.Name);
-			f.SetValue(c, f.FieldType == typeof(GameObject) ? o : (object)(o.GetComponent(f.FieldType) ?? o.AddComponent(f.FieldType)));
-		}
-		return c;
-	}
-
 	[Fact]
 	public void J16_ParkingEndsTheLevelAndPaysScoreAndStars()
 	{
@@ -83,7 +58,7 @@ public class LevelEndTests : Scene
 		Assert.Equal("1250", score.FullScore.text);
 		Player.Wait(1);
 		Assert.Equal(80, PlayerPrefs.GetInt("Stars"));
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -122,6 +97,6 @@ public class LevelEndTests : Scene
 		Click(menu, "RestartButton");
 		Assert.Equal((0, 0, 1), (PlayerPrefs.GetInt("Main"), PlayerPrefs.GetInt("Restart"), PlayerPrefs.GetInt("CR")));
 		Assert.Equal("EnvironmentFirstAndSecond", Player.Scene);
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 }

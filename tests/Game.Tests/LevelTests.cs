@@ -13,32 +13,6 @@ public class LevelTests : Scene
 		return 60 + 20 * ((level - 1) / 2);
 	}
 
-	/// <summary>Car N of the scene: one object with the vehicle controller and a body, shared by every script.</summary>
-	static GameObject Car(int n)
-	{
-		var car = Player.Find("Car" + n);
-		if (car == null)
-		{
-			car = new GameObject("Car" + n);
-			car.AddComponent<RCCCarControllerV2>();
-			car.AddComponent<Rigidbody>();
-		}
-		return car;
-	}
-
-	/// <summary>Wires every unset object field to the scene object of the field's name (made if missing).</summary>
-	static T Wire<T>(T c) where T : Component
-	{
-		foreach (var f in c.GetType().GetFields().Where(f => f.GetValue(c) == null))
-		{
-			if (f.FieldType != typeof(GameObject) && !typeof(Component).IsAssignableFrom(f.FieldType))
-				continue;
-			var o = Regex.IsMatch(f.Name, @"^Car\d+$") ? Car(int.Parse(f.Name.Substring(3))) : Player.Find(f.Name) ?? new GameObject(f.Name);
-			f.SetValue(c, f.FieldType == typeof(GameObject) ? o : (object)(o.GetComponent(f.FieldType) ?? o.AddComponent(f.FieldType)));
-		}
-		return c;
-	}
-
 	static void Freeze(bool frozen)
 	{
 		for (int n = 1; n <= 13; n++)
@@ -55,11 +29,6 @@ public class LevelTests : Scene
 			Assert.True(Car(n).GetComponent<RCCCarControllerV2>().enabled, "Car" + n + " controller");
 			Assert.False(Car(n).GetComponent<Rigidbody>().isKinematic, "Car" + n + " kinematic");
 		}
-	}
-
-	static void AssertClean()
-	{
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
 	}
 
 	[Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -34,5 +36,39 @@ public abstract class Scene
 	protected static void Click(Component target, string method, params object[] args)
 	{
 		Assert.True(Player.Send(target.gameObject, method, args), method + " not found");
+	}
+
+	/// <summary>Car n of a level: an object with a vehicle controller and a body.</summary>
+	protected static GameObject Car(int n)
+	{
+		var car = Player.Find("Car" + n);
+		if (car == null)
+		{
+			car = new GameObject("Car" + n);
+			car.AddComponent<RCCCarControllerV2>();
+			car.AddComponent<Rigidbody>();
+		}
+		return car;
+	}
+
+	/// <summary>Joins each empty object and component field to the object named like it, as a scene does.</summary>
+	protected static T Wire<T>(T c) where T : Component
+	{
+		foreach (var f in c.GetType().GetFields().Where(f => !f.IsStatic && f.GetValue(c) == null))
+		{
+			if (f.FieldType == typeof(AudioClip))
+				f.SetValue(c, new AudioClip { name = f.Name });
+			if (f.FieldType != typeof(GameObject) && !typeof(Component).IsAssignableFrom(f.FieldType))
+				continue;
+			var o = Regex.IsMatch(f.Name, @"^Car\d+$") ? Car(int.Parse(f.Name.Substring(3))) : Player.Find(f.Name) ?? new GameObject(f.Name);
+			f.SetValue(c, f.FieldType == typeof(GameObject) ? o : (object)(o.GetComponent(f.FieldType) ?? o.AddComponent(f.FieldType)));
+		}
+		return c;
+	}
+
+	/// <summary>No game method threw.</summary>
+	protected static void AssertClean()
+	{
+		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
 	}
 }
