@@ -27,9 +27,10 @@ namespace UnityEngine
 		static readonly Dictionary<string, int> pending = new Dictionary<string, int>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 		static string dataPath;
+		static long frame;
 
 		class Invocation { public MonoBehaviour Target; public string Method; public double Due; }
-		class Routine { public MonoBehaviour Owner; public IEnumerator Body; public double Due; public bool EndOfFrame; }
+		class Routine { public MonoBehaviour Owner; public IEnumerator Body; public double Due; public long Frame; public bool EndOfFrame; }
 
 		/// <summary>Folder of Application.persistentDataPath; changing it drops the saved values read so far.</summary>
 		public static string DataPath
@@ -51,6 +52,7 @@ namespace UnityEngine
 			shown.Clear();
 			Axes.Clear();
 			Scene = "";
+			frame = 0;
 			Time.Reset();
 			PlayerPrefs.Forget();
 		}
@@ -98,7 +100,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Something that happened: a scene load, a URL, an ad, a log line.</summary>
-		public static void Event(string text)
+		internal static void Event(string text)
 		{
 			Lines.Add(text);
 		}
@@ -146,6 +148,7 @@ namespace UnityEngine
 		{
 			Settle();
 			Time.Advance(FrameTime);
+			frame++;
 			foreach (var b in Behaviours().ToList())
 			{
 				if (b.started && b.enabled && b.gameObject.activeInHierarchy && Objects.Contains(b.gameObject))
@@ -163,7 +166,7 @@ namespace UnityEngine
 			}
 			foreach (var r in routines.ToList())
 			{
-				if (!r.EndOfFrame && r.Due <= Time.clock)
+				if (!r.EndOfFrame && r.Frame < frame && r.Due <= Time.clock)
 					Resume(r);
 			}
 			foreach (var r in routines.ToList())
@@ -265,7 +268,8 @@ namespace UnityEngine
 			}
 			var wait = r.Body.Current as WaitForSeconds;
 			r.EndOfFrame = r.Body.Current is WaitForEndOfFrame;
-			r.Due = wait != null ? Time.clock + wait.seconds : Time.clock + 1e-9;
+			r.Due = wait != null ? Time.clock + wait.seconds : Time.clock;
+			r.Frame = frame;
 		}
 	}
 
@@ -310,10 +314,6 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component>();
 		bool active = true;
 		string objectTag = "Untagged";
-
-		public GameObject() : this("New Game Object")
-		{
-		}
 
 		public GameObject(string name)
 		{
@@ -372,7 +372,6 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; internal set; }
 		public Transform transform { get { return gameObject.transform; } }
-		public string tag { get { return gameObject.tag; } }
 
 		public T GetComponent<T>()
 		{
@@ -649,7 +648,6 @@ namespace UnityEngine
 		static float scale = 1;
 
 		public static float deltaTime { get; private set; }
-		public static float time { get { return (float)clock; } }
 
 		public static float timeScale
 		{
@@ -838,15 +836,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class MeshRenderer : Renderer
-	{
-	}
-
 	public class Collider : Component
-	{
-	}
-
-	public class BoxCollider : Collider
 	{
 	}
 

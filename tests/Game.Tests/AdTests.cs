@@ -131,7 +131,7 @@ public class AdTests : Scene
 			else if (point == "game over")
 			{
 				var meter = Wire(Add<GameOverCounter>("CrashZone"));
-				var driver = Car(1).AddComponent<BoxCollider>();
+				var driver = Car(1).AddComponent<Collider>();
 				driver.gameObject.tag = "Player";
 				for (int hit = 1; hit <= 4; hit++)
 					Click(meter, "OnTriggerEnter", driver);
@@ -141,7 +141,7 @@ public class AdTests : Scene
 				var spot = Wire(Add<LevelCompleteTrigger>("ParkingSpot"));
 				foreach (var pad in new[] { spot.Gas, spot.Brake, spot.Right, spot.Left })
 					pad.AddComponent<Image>();
-				var driver = Car(1).AddComponent<BoxCollider>();
+				var driver = Car(1).AddComponent<Collider>();
 				driver.gameObject.tag = "Player";
 				Click(spot, "OnTriggerEnter", driver);
 				Player.Wait(6);

@@ -6,7 +6,7 @@ public class CrashTests : Scene
 {
 	GameOverCounter meter;
 	CrashCounter icons;
-	BoxCollider driver;
+	Collider driver;
 
 	/// <summary>The crash zone with its meter, the crash icons and the 13 cars; Car1 is the player's.</summary>
 	public CrashTests()
@@ -26,7 +26,7 @@ public class CrashTests : Scene
 		icons.Crash1 = Obj("Crash1", false);
 		icons.Crash2 = Obj("Crash2", false);
 		icons.Crash3 = Obj("Crash3", false);
-		driver = Player.Find("Car1").AddComponent<BoxCollider>();
+		driver = Player.Find("Car1").AddComponent<Collider>();
 		driver.gameObject.tag = "Player";
 	}
 
@@ -76,7 +76,7 @@ public class CrashTests : Scene
 			Assert.False(meter.OOpsPannel.activeSelf);
 		}
 		// Another car (not tagged "Player") passing through counts nothing.
-		var other = Player.Find("Car2").AddComponent<BoxCollider>();
+		var other = Player.Find("Car2").AddComponent<Collider>();
 		meter.GameOver.SetActive(false);
 		Click(meter, "OnTriggerEnter", other);
 		Assert.False(meter.OOpsPannel.activeSelf);

@@ -27,7 +27,7 @@ public class LevelEndTests : Scene
 		stars.starDummy = Obj("StarDummy");
 		var score = Add<ScoreText>("ScoreText");
 		score.FullScore = score.gameObject.AddComponent<Text>();
-		var driver = Car(1).AddComponent<BoxCollider>();
+		var driver = Car(1).AddComponent<Collider>();
 		driver.gameObject.tag = "Player";
 
 		Click(spot, "OnTriggerEnter", driver);

@@ -313,14 +313,14 @@ public class RemainingJobsTests : Scene
 		var hornButton = horn.gameObject.AddComponent<CarSound>();
 		var steering = Wire(Add<SettingCar>("SteeringButton"));
 		var zone = Wire(Add<WrongWayScript>("WrongWayZone"));
-		var driver = Car(1).AddComponent<BoxCollider>();
+		var driver = Car(1).AddComponent<Collider>();
 		Car(1).tag = "Player";
 		Car(1).transform.position = new Vector3(50, 0, 0);
 		var look = Add<MouseLook>("LookCamera");
 		var focus = Add<DynamicDOF>("Focus");
 		focus.origin = Obj("Eye").transform;
 		focus.target = Obj("FocusPoint");
-		Add<BoxCollider>("Wall").transform.position = new Vector3(0, 0, 10);
+		Add<Collider>("Wall").transform.position = new Vector3(0, 0, 10);
 		var tap = Add<Button>("TapTarget");
 		tap.effectToPlay = Obj("Sparkle").transform;
 		tap.effectPos = new Vector3(1, 2, 3);
