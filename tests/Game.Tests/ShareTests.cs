@@ -32,6 +32,6 @@ public class ShareTests : Scene
 		}
 		Assert.Equal(1, share.Buttons[0].GetComponent<Image>().color.a);
 		Assert.True(share.buttonShare.enabled);
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 }

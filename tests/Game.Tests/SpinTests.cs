@@ -63,7 +63,7 @@ public class SpinTests : Scene
 		Assert.False(button.spin.activeSelf);
 		Click(button, "Back");
 		Assert.Equal("Garage", Player.Scene);
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -87,7 +87,7 @@ public class SpinTests : Scene
 		}
 		Assert.Equal(12, seen.Count);
 		Assert.Empty(wrong.Distinct());
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 
 	[Fact]
@@ -104,6 +104,6 @@ public class SpinTests : Scene
 		Assert.Equal("FREE Spin", button.RTime.text);
 		Assert.True(button.spin.activeSelf);
 		Assert.Equal(1, PlayerPrefs.GetInt("CLICKABLE"));
-		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
+		AssertClean();
 	}
 }
