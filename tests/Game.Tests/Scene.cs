@@ -69,6 +69,6 @@ public abstract class Scene
 	/// <summary>No game method threw.</summary>
 	protected static void AssertClean()
 	{
-		AssertClean();
+		Assert.DoesNotContain(Player.Lines, l => l.StartsWith("error:"));
 	}
 }
