@@ -145,7 +145,7 @@ public static class Program
 		var o = Player.Find(target);
 		if (o == null)
 			return "unknown object " + target;
-		var m = Parts(o).Select(c => Method(c.GetType(), method)).FirstOrDefault(x => x != null);
+		var m = Parts(o).Select(c => Player.Method(c.GetType(), method)).FirstOrDefault(x => x != null);
 		if (m == null)
 			return target + " has no method " + method;
 		var parameters = m.GetParameters();
@@ -155,17 +155,6 @@ public static class Program
 			Player.Send(o, method, Value(parameters[0].ParameterType, args));
 		else
 			Player.Send(o, method);
-		return null;
-	}
-
-	static MethodInfo Method(Type type, string name)
-	{
-		for (var t = type; t != null; t = t.BaseType)
-		{
-			var m = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name);
-			if (m != null)
-				return m;
-		}
 		return null;
 	}
 

@@ -201,7 +201,8 @@ namespace UnityEngine
 			return found;
 		}
 
-		internal static MethodInfo Method(Type type, string name)
+		/// <summary>The method of that name on the type or a base type, public or not, as Unity finds messages.</summary>
+		public static MethodInfo Method(Type type, string name)
 		{
 			MethodInfo m;
 			if (!methods.TryGetValue((type, name), out m))

@@ -19,12 +19,6 @@ public class AdTests : Scene
 		StartApp.StartAppWrapper.Ready = networks.Contains("StartApp");
 	}
 
-	/// <summary>The ads shown since the screen was last taken.</summary>
-	static List<string> Ads()
-	{
-		return Player.Lines.Where(l => l.StartsWith("ad shown: ")).ToList();
-	}
-
 	static CreditVideoAdd VideoButton()
 	{
 		var video = Add<CreditVideoAdd>("VideoButton");

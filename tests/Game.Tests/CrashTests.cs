@@ -52,7 +52,7 @@ public class CrashTests : Scene
 			Assert.False(Player.Find("Car" + n).GetComponent<RCCCarControllerV2>().enabled);
 			Assert.True(Player.Find("Car" + n).GetComponent<Rigidbody>().isKinematic);
 		}
-		Assert.Equal(new[] { "ad shown: Heyzap interstitial" }, Player.Lines.FindAll(l => l.StartsWith("ad shown:")));
+		Assert.Equal(new[] { "ad shown: Heyzap interstitial" }, Ads());
 		Assert.True(meter.GameOver.activeSelf);
 		AssertClean();
 	}

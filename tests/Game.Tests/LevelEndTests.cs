@@ -43,7 +43,7 @@ public class LevelEndTests : Scene
 		Player.Wait(5.9f);
 		Assert.False(spot.LevelCompletePannel.activeSelf);
 		Player.Wait(0.1f);
-		Assert.Equal(new[] { "ad shown: Vungle YOUR_VUNGLE_PLACEMENT_ID" }, Player.Lines.Where(l => l.StartsWith("ad shown")));
+		Assert.Equal(new[] { "ad shown: Vungle YOUR_VUNGLE_PLACEMENT_ID" }, Ads());
 		Assert.Equal(1250, PlayerPrefs.GetInt("Score"));
 		Assert.Equal(70, PlayerPrefs.GetInt("Stars"));
 		Assert.Equal(0, PlayerPrefs.GetInt("Level2"));
@@ -74,7 +74,7 @@ public class LevelEndTests : Scene
 			typeof(ButtonsCode).GetField("Car" + n).SetValue(menu, Car(n));
 
 		Click(menu, "pause");
-		Assert.Equal(new[] { "ad shown: Unity Ads video" }, Player.Lines.Where(l => l.StartsWith("ad shown")));
+		Assert.Equal(new[] { "ad shown: Unity Ads video" }, Ads());
 		Assert.Equal(0, Time.timeScale);
 		Assert.True(menu.PausePannel.activeSelf);
 		Assert.All(Enumerable.Range(1, 13), n => Assert.True(Car(n).GetComponent<Rigidbody>().isKinematic));

@@ -14,16 +14,6 @@ public class RemainingJobsTests : Scene
 		return (GameObject)c.GetType().GetField(name).GetValue(c);
 	}
 
-	static Material[] Paints()
-	{
-		return Enumerable.Range(1, 10).Select(i => new Material { name = "Paint" + i }).ToArray();
-	}
-
-	static string[] Ads()
-	{
-		return Player.Lines.Where(l => l.StartsWith("ad shown:")).ToArray();
-	}
-
 	[Fact]
 	public void J1_SplashLoadsTheMainMenuFourSecondsLater()
 	{

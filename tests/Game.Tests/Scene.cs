@@ -66,6 +66,18 @@ public abstract class Scene
 		return c;
 	}
 
+	/// <summary>Ten blank placeholder materials, Paint1 to Paint10.</summary>
+	protected static Material[] Paints()
+	{
+		return Enumerable.Range(1, 10).Select(i => new Material { name = "Paint" + i }).ToArray();
+	}
+
+	/// <summary>The ads shown since the screen was last taken.</summary>
+	protected static string[] Ads()
+	{
+		return Player.Lines.Where(l => l.StartsWith("ad shown: ")).ToArray();
+	}
+
 	/// <summary>No game method threw.</summary>
 	protected static void AssertClean()
 	{

@@ -58,9 +58,7 @@ public class ShopTests : Scene
 			typeof(Car1PPWheels).GetField("Wheel" + k).SetValue(wheels, Obj("Wheel" + k));
 		var body = Add<Renderer>("CarBodyColor1");
 		var paint = body.gameObject.AddComponent<Car1Material>();
-		paint.Texture = new Material[10];
-		for (int k = 0; k < 10; k++)
-			paint.Texture[k] = new Material { name = "Paint" + (k + 1) };
+		paint.Texture = Paints();
 
 		Player.Frame();
 		Assert.Same(paint.Texture[0], body.sharedMaterial);
