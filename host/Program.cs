@@ -22,7 +22,8 @@ public static class Program
 	}
 
 	/// <summary>A fresh start of the player (empty scene, clock at 0, saved values read again from
-	/// Player.DataPath), then one line at a time, each followed by what changed on screen.</summary>
+	/// Player.DataPath), then one line at a time, each followed by what changed on screen; at the end
+	/// of the input the player quits and, as Unity does, writes the saved values.</summary>
 	public static void Run(TextReader input, TextWriter output)
 	{
 		Player.Reset();
@@ -47,6 +48,7 @@ public static class Program
 			if (problem != null)
 				output.WriteLine("  ? " + problem);
 		}
+		PlayerPrefs.Save();
 	}
 
 	/// <summary>Carries out one line; returns what was wrong with it, or null.</summary>
@@ -184,7 +186,7 @@ public static class Program
 		return c;
 	}
 
-	/// <summary>Typed words as a value: text, a number, objects by name, new assets by name, or a list of these.</summary>
+	/// <summary>Typed words as a value: text, a number, three numbers as a Vector3, objects by name, new assets by name, or a list of these.</summary>
 	static object Value(Type type, string[] words)
 	{
 		string text = string.Join(" ", words);
@@ -210,6 +212,11 @@ public static class Program
 		}
 		if (type.IsEnum)
 			return Enum.Parse(type, text, true);
+		if (type == typeof(Vector3) && words.Length == 3)
+		{
+			var xyz = words.Select(w => float.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+			return new Vector3(xyz[0], xyz[1], xyz[2]);
+		}
 		if (type.IsClass)
 		{
 			var asset = Activator.CreateInstance(type);

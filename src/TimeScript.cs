@@ -18,9 +18,10 @@ public class TimeScript : MonoBehaviour
 	{
 		at+= Time.deltaTime; // add time
 
-		if (at >= 1.0f && Seconds > 0)
+		if (at >= 1.0f)
 		{
-			Seconds--;
+			if (Seconds > 0)
+				Seconds--;
 			at= 0.0f;
 		}
 		TimeR.text = formateTime ();

@@ -35,7 +35,7 @@ namespace UnityEngine
 		/// <summary>Folder of Application.persistentDataPath; changing it drops the saved values read so far.</summary>
 		public static string DataPath
 		{
-			get { return dataPath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "unity3d", "Game"); }
+			get { return dataPath ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "unity3d", "Game"); }
 			set { dataPath = value; PlayerPrefs.Forget(); }
 		}
 
@@ -715,13 +715,15 @@ namespace UnityEngine
 			Player.Event("open URL " + url);
 		}
 
+		/// <summary>Like the player, writes the saved values on the way out.</summary>
 		public static void Quit()
 		{
+			PlayerPrefs.Save();
 			Player.Event("quit");
 		}
 	}
 
-	/// <summary>Saved values: held in memory, written by Save to a file under persistentDataPath and read back at the next start.</summary>
+	/// <summary>Saved values: held in memory, written by Save (and on quit) to a file under persistentDataPath and read back at the next start.</summary>
 	public static class PlayerPrefs
 	{
 		static Dictionary<string, object> values;

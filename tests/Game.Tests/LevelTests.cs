@@ -105,6 +105,10 @@ public class LevelTests : Scene
 		Player.Wait(2);
 		Assert.Equal("00:00", clock.TimeR.text);
 		Assert.True(clock.GameOver.activeSelf);
+		Player.Wait(1.5f);
+		TimeScript.Seconds = 240;
+		Player.Frame();
+		Assert.Equal("04:00", clock.TimeR.text);
 		AssertClean();
 	}
 
