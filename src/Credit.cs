@@ -42,8 +42,8 @@ public class Credit : MonoBehaviour
         PlayerPrefs.SetInt("CLICK2", 0);
         DateTime s = DateTime.Now;
 
-        // Saved in the current culture's date format, which TimeCheck reads back with the same
-        // culture.
+        // Saved in the current culture's date format. TimeCheck reads it back with the culture of
+        // that time, and a date it cannot read ends the cooldown.
         string Hourstart = Convert.ToString(s);
         PlayerPrefs.SetString("H", Hourstart);
         Timer.SetActive (true);
@@ -59,7 +59,11 @@ public class Credit : MonoBehaviour
         if (PlayerPrefs.HasKey("H"))
         {
             string HourStart = PlayerPrefs.GetString("H");
-            DateTime SHourStart = Convert.ToDateTime(HourStart);
+            DateTime SHourStart;
+            if (!DateTime.TryParse(HourStart, out SHourStart))
+            {
+                SHourStart = DateTime.MinValue;
+            }
             DateTime SHourEnd = DateTime.Now;
             TimeSpan Hourdifference = SHourEnd.Subtract(SHourStart);
             if (Hourdifference.TotalMinutes >= 2)
