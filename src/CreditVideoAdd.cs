@@ -132,7 +132,11 @@ public class CreditVideoAdd : MonoBehaviour
         if (PlayerPrefs.HasKey("HE"))
         {
             string HourStart = PlayerPrefs.GetString("HE");
-            DateTime SHourStart = Convert.ToDateTime(HourStart);
+            DateTime SHourStart;
+            if (!DateTime.TryParse(HourStart, out SHourStart))
+            {
+                SHourStart = DateTime.MinValue;
+            }
             DateTime SHourEnd = DateTime.Now;
             TimeSpan Hourdifference = SHourEnd.Subtract(SHourStart);
             if (Hourdifference.TotalMinutes >= 4)

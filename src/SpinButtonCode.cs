@@ -15,8 +15,8 @@ public class SpinButtonCode: MonoBehaviour {
 		AudioSource.PlayClipAtPoint(Click, transform.position);
 		PlayerPrefs.SetInt ("CLICKABLE",0);
 		DateTime dtt = DateTime.Now;
-		// The time is stored as a culture-formatted string, and TimeCheck parses it back with the
-		// same current culture.
+		// The time is stored as a culture-formatted string. TimeCheck parses it back with the
+		// current culture, and a string it cannot read ends the cooldown.
 		string t = Convert.ToString(dtt);
 		PlayerPrefs.SetString("HELLO", t);
 		Timer.SetActive(true);
@@ -38,7 +38,10 @@ public class SpinButtonCode: MonoBehaviour {
 	{
 		if (PlayerPrefs.HasKey ("HELLO")) {
 			string x = PlayerPrefs.GetString ("HELLO");
-			DateTime datet = System.Convert.ToDateTime(x);
+			DateTime datet;
+			if (!DateTime.TryParse (x, out datet)) {
+				datet = DateTime.MinValue;
+			}
 			DateTime dt1 = DateTime.Now;
 			TimeSpan span = dt1.Subtract(datet);
 			// Twelve hours after the last spin, the free spin unlocks again.

@@ -30,8 +30,8 @@ public class code2Star : MonoBehaviour
         PlayerPrefs.SetInt("CLICK2", 0);
         DateTime dt = System.DateTime.Now;
         string H = Convert.ToString(dt);
-        // The time is stored as text and parsed back in TimeCheck, so both must use the same
-        // culture format.
+        // The time is stored as text and parsed back in TimeCheck with the culture of that time;
+        // a date it cannot read ends the cooldown.
         PlayerPrefs.SetString("H", H);
 
         Timer.SetActive(true);
@@ -49,7 +49,11 @@ public class code2Star : MonoBehaviour
         if (PlayerPrefs.HasKey("H"))
         {
             string HH = PlayerPrefs.GetString("H");
-            DateTime bDT = System.Convert.ToDateTime(HH);
+            DateTime bDT;
+            if (!DateTime.TryParse(HH, out bDT))
+            {
+                bDT = DateTime.MinValue;
+            }
             DateTime aDT = System.DateTime.Now;
             System.TimeSpan ts = aDT.Subtract(bDT);
             // Once two minutes pass, the button stays shown and reads "Free" until it is pressed
