@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -384,6 +385,13 @@ public class RemainingJobsTests : Scene
 		Assert.True(credit.Timer.activeSelf);
 		Player.Frame();
 		Assert.Equal("1:59", credit.RTime.text);
+		var culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		PlayerPrefs.SetString("H", DateTime.Now.ToString(new CultureInfo("en-US")));
+		Player.Frame();
+		CultureInfo.CurrentCulture = culture;
+		Assert.Equal("Free", credit.RTime.text);
+		Assert.Equal("Free", twoStars.RTime.text);
 		PlayerPrefs.SetString("H", Convert.ToString(DateTime.Now.AddSeconds(-75)));
 		Player.Frame();
 		Assert.StartsWith("0:4", credit.RTime.text);
