@@ -4,7 +4,7 @@ using UnityEngine;
 /// Shows exactly one of ten spoiler objects on car 11, chosen by the saved keys "11SC1" to
 /// "11SC10" that CSP11 and SPOILERButtonsCode11 write.
 /// </summary>
-public class Car11PPSpoiller1 : MonoBehaviour
+public class Car11PPSpoiller1 : CarPPPart
 {
 	/// <summary>
 	/// All ten must be assigned in the Inspector. Update calls SetActive on every one, so any
@@ -21,128 +21,13 @@ public class Car11PPSpoiller1 : MonoBehaviour
 	public GameObject Spoiler9;
 	public GameObject Spoiler10;
 
-	// Use this for initialization
-	void Start ()
+	protected override string Key
 	{
+		get { return "11SC"; }
 	}
 
-	// Update is called once per frame
-	void Update ()
+	protected override GameObject[] Parts
 	{
-		// Re-read every frame, and the first key equal to 1 wins. Missing keys read as 0, so with
-		// none set no branch runs and the spoilers keep their scene state.
-		// CSP1 also sets "11SC1" to "11SC10" to 1, as car 1's spoiler ownership keys, and never
-		// clears them, so a spoiler bought for car 1 can win here.
-		if (PlayerPrefs.GetInt ("11SC1") == 1) {
-			Spoiler1.SetActive (true);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC2") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (true);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC3") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (true);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC4") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (true);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC5") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (true);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC6") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (true);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC7") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (true);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC8") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (true);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC9") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (true);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("11SC10") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (true);
-		}
+		get { return new GameObject[] { Spoiler1, Spoiler2, Spoiler3, Spoiler4, Spoiler5, Spoiler6, Spoiler7, Spoiler8, Spoiler9, Spoiler10 }; }
 	}
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Shows exactly one of ten spoiler objects on car 12, chosen by the saved keys "12SC1" to
 /// "12SC10" that CSP12 and SPOILERButtonsCode12 write.
 /// </summary>
-public class Car12PPSpoiller1 : MonoBehaviour
+public class Car12PPSpoiller1 : CarPPPart
 {
 	/// <summary>
 	/// All ten must be assigned in the Inspector. Update calls SetActive on every one, so any
@@ -21,126 +21,13 @@ public class Car12PPSpoiller1 : MonoBehaviour
 	public GameObject Spoiler9;
 	public GameObject Spoiler10;
 
-	// Use this for initialization
-	void Start ()
+	protected override string Key
 	{
+		get { return "12SC"; }
 	}
 
-	// Update is called once per frame
-	void Update ()
+	protected override GameObject[] Parts
 	{
-		// Re-read every frame, and the first key equal to 1 wins. Missing keys read as 0, so with
-		// none set no branch runs and the spoilers keep their scene state.
-		if (PlayerPrefs.GetInt ("12SC1") == 1) {
-			Spoiler1.SetActive (true);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC2") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (true);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC3") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (true);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC4") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (true);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC5") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (true);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC6") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (true);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC7") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (true);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC8") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (true);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC9") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (true);
-			Spoiler10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("12SC10") == 1) {
-			Spoiler1.SetActive (false);
-			Spoiler2.SetActive (false);
-			Spoiler3.SetActive (false);
-			Spoiler4.SetActive (false);
-			Spoiler5.SetActive (false);
-			Spoiler6.SetActive (false);
-			Spoiler7.SetActive (false);
-			Spoiler8.SetActive (false);
-			Spoiler9.SetActive (false);
-			Spoiler10.SetActive (true);
-		}
+		get { return new GameObject[] { Spoiler1, Spoiler2, Spoiler3, Spoiler4, Spoiler5, Spoiler6, Spoiler7, Spoiler8, Spoiler9, Spoiler10 }; }
 	}
 }

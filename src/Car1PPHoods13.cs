@@ -4,7 +4,7 @@ using UnityEngine;
 /// Shows exactly one of ten hood objects on car 13, chosen by the saved keys "13HC1" to
 /// "13HC10" that CP13 and HoodButtonsCode13 write.
 /// </summary>
-public class Car1PPHoods13 : MonoBehaviour
+public class Car1PPHoods13 : CarPPPart
 {
 	/// <summary>
 	/// All ten must be assigned in the Inspector. Update calls SetActive on every one, so any
@@ -21,126 +21,13 @@ public class Car1PPHoods13 : MonoBehaviour
 	public GameObject Hood9;
 	public GameObject Hood10;
 
-	// Use this for initialization
-	void Start ()
+	protected override string Key
 	{
+		get { return "13HC"; }
 	}
 
-	// Update is called once per frame
-	void Update ()
+	protected override GameObject[] Parts
 	{
-		// Re-read every frame, and the first key equal to 1 wins. Missing keys read as 0, so with
-		// none set no branch runs and the hoods keep their scene state.
-		if (PlayerPrefs.GetInt ("13HC1") == 1) {
-			Hood1.SetActive (true);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC2") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (true);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC3") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (true);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC4") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (true);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC5") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (true);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC6") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (true);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC7") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (true);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC8") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (true);
-			Hood9.SetActive (false);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC9") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (true);
-			Hood10.SetActive (false);
-		} else if (PlayerPrefs.GetInt ("13HC10") == 1) {
-			Hood1.SetActive (false);
-			Hood2.SetActive (false);
-			Hood3.SetActive (false);
-			Hood4.SetActive (false);
-			Hood5.SetActive (false);
-			Hood6.SetActive (false);
-			Hood7.SetActive (false);
-			Hood8.SetActive (false);
-			Hood9.SetActive (false);
-			Hood10.SetActive (true);
-		}
+		get { return new GameObject[] { Hood1, Hood2, Hood3, Hood4, Hood5, Hood6, Hood7, Hood8, Hood9, Hood10 }; }
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
@@ -202,7 +203,7 @@ public class RemainingJobsTests : Scene
 	[Fact]
 	public void J7_PickedWheelShowsOnThePreviewNextFrame()
 	{
-		foreach (var flag in typeof(Car4DummyWheels).GetFields().Where(f => f.IsStatic))
+		foreach (var flag in typeof(Car4DummyWheels).GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy))
 			flag.SetValue(null, false);
 		var picker = Add<WheelButtonsCode4>("WheelButtons");
 		picker.Car4 = Add<Animator>("Car4Body").gameObject;
@@ -253,6 +254,15 @@ public class RemainingJobsTests : Scene
 		paint.Texture = Paints();
 		Player.Frame();
 		Assert.Same(paint.Texture[3], body.sharedMaterial);
+
+		PlayerPrefs.SetInt("2HC4", 1);
+		PlayerPrefs.SetInt("2HC7", 1);
+		var hoods = Add<Car1PPHoods2>("CarHood2");
+		for (int k = 1; k <= 10; k++)
+			typeof(Car1PPHoods2).GetField("Hood" + k).SetValue(hoods, Obj("Hood" + k));
+		Player.Frame();
+		for (int k = 1; k <= 10; k++)
+			Assert.Equal(k == 4, Field(hoods, "Hood" + k).activeSelf);
 		AssertClean();
 	}
 
